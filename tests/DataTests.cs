@@ -2,6 +2,11 @@ namespace StaticData.Tests
 {
 	public class DataTests
 	{
+		/// <summary>
+		/// Rows that Init adds to bullet, bullet_type, interactor, levelup, text, vehicle, weapon, weapon_type and week_xp_event.
+		/// </summary>
+		private static readonly int[] StaticCounts = new int[] { 11, 2, 6, 11, 137, 16, 13, 1, 7 };
+
 		private static Data Loaded()
 		{
 			Data data = new Data();
@@ -20,7 +25,7 @@ namespace StaticData.Tests
 		{
 			Data data = Loaded();
 
-			Xunit.Assert.Equal(new int[] { 11, 2, 6, 11, 137, 16, 13, 1, 7 }, Counts(data));
+			Xunit.Assert.Equal(StaticCounts, Counts(data));
 			Xunit.Assert.Equal(140f, data.bullet[4].speed.Value);
 			Xunit.Assert.True(data.weapon[5].is_alt.Value);
 			Xunit.Assert.Equal("Login", data.text[13].en.Value);
@@ -39,7 +44,7 @@ namespace StaticData.Tests
 			System.ArgumentException error = Xunit.Assert.Throws<System.ArgumentException>(() => data.Init());
 
 			Xunit.Assert.Contains("Key: 1", error.Message);
-			Xunit.Assert.Equal(new int[] { 11, 2, 6, 11, 137, 16, 13, 1, 7 }, Counts(data));
+			Xunit.Assert.Equal(StaticCounts, Counts(data));
 			Xunit.Assert.Same(first, data.bullet[1]);
 		}
 
